@@ -1,0 +1,11 @@
+namespace Assets.Scripts.Gravity
+{
+    public enum WorldGravityDirection
+    {
+        Down,
+        Up,
+        Left,
+        Right,
+        None
+    }
+}
